@@ -21,7 +21,7 @@ public class AdmobInterstitial : MonoBehaviour
 	public virtual void Awake()
 	{
 		s_Controller = this;
-		jo = new AndroidJavaObject("com.example.googleplayplugin.playads",new object[0]);
+		jo = new AndroidJavaObject("com.example.googleplayplugin.playads");
 		jo.Call("playintads",new object[]
 		{
 			InterUnit_Id
@@ -32,12 +32,12 @@ public class AdmobInterstitial : MonoBehaviour
 	{
 		// The bol_ check makes the ad show only once per instance, even though the loaded check
 		// runs every frame.
-		if (jo.Call<bool>("isInterstitialLoaded",new object[0]) && bol_)
+		if (jo.Call<bool>("isInterstitialLoaded") && bol_)
 		{
 			// This is cleared before the display call, so the ad is not requested again on later
 			// frames.
 			bol_ = false;
-			jo.Call("displayInterstitial",new object[0]);
+			jo.Call("displayInterstitial");
 		}
 	}
 }

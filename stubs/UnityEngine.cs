@@ -11,11 +11,11 @@ namespace UnityEngine
 	{
 		private string unitId;
 
-		public AndroidJavaObject(string className, object[] args)
+		public AndroidJavaObject(string className, params object[] args)
 		{
 		}
 
-		public void Call(string methodName, object[] args)
+		public void Call(string methodName, params object[] args)
 		{
 			if (methodName == "playintads")
 			{
@@ -24,7 +24,7 @@ namespace UnityEngine
 			Console.WriteLine(methodName + " " + unitId);
 		}
 
-		public T Call<T>(string methodName, object[] args)
+		public T Call<T>(string methodName, params object[] args)
 		{
 			return (T)(object)!string.IsNullOrEmpty(unitId);
 		}
